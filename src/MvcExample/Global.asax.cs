@@ -11,5 +11,11 @@ namespace MvcExample
             AreaRegistration.RegisterAllAreas();
             RegisterRoutes(RouteTable.Routes);
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute("Default", "{controller}/{action}/{gnyff}",
+                new { controller = "Home", action = "Index", gnyff = UrlParameter.Optional });
+        }
     }
 }
