@@ -14,8 +14,8 @@ namespace MvcExample
 
         public static void RegisterRoutes(RouteCollection routes)
         {
-            routes.MapRoute("Default", "{controller}/{action}/{gnyff}",
-                new { controller = "Home", action = "Index", gnyff = UrlParameter.Optional });
+            routes.MapRoute("Default", "{controller}/{action}/{id}",
+                new { controller = "Home", action = "Index", id = UrlParameter.Optional });
         }
     }
 }

@@ -15,9 +15,9 @@ namespace MvcExample.Controllers
     {
         // This method handles HTTP GET requests
         [HttpGet]
-        public ActionResult Index(string gnyff)
+        public ActionResult Index(string id)
         {
-            IndexViewData data=new IndexViewData(){ id = gnyff };
+            IndexViewData data=new IndexViewData(){ id = id };
             data.entries=new List<string>();
             data.entries.Add("Alice");
             data.entries.Add("Bob");
@@ -27,9 +27,9 @@ namespace MvcExample.Controllers
         
         // This method handles HTTP POST requests
         [HttpPost]
-        public ActionResult Index(string gnyff,string text)
+        public ActionResult Index(string id,string text)
         {
-            IndexViewData data=new IndexViewData(){ id = gnyff };
+            IndexViewData data=new IndexViewData(){ id = id };
             return View(data);
         }
     }
